@@ -746,4 +746,12 @@ public partial class pubvar {
 		myint=mylocalint;
 	}
 
+	// Copies entry from of every field of mydic2 into entry to of mydic, the working list.
+	void copyDict2Dict(int from, int to)
+	{
+		mydic.wid[to]=mydic2.wid[from];mydic.reviewday[to]=mydic2.reviewday[from];mydic.engword[to]=mydic2.engword[from];
+		mydic.chnword[to]=mydic2.chnword[from];mydic.fn[to]=mydic2.fn[from];mydic.avoiditems[to]=mydic2.avoiditems[from];
+		mydic.preferitems[to]=mydic2.preferitems[from];mydic.cut[to]=mydic2.cut[from];mydic.rankx[to]=mydic2.rankx[from];
+	}
+
 }
