@@ -357,6 +357,7 @@ public partial class pubvar {
 			""//空字串
 		};
 		myint               = TotalNumVoc + 1 ;
+		myinttmp            = myint ;
 		halfTotalNumVoc     =( (int )( TotalNumVoc / 2) ) -1;
 		mypicknum           = 101  ;//每一次抽出的單字數量(101)
 

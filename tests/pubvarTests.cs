@@ -15,4 +15,47 @@ public class pubvarTests {
 		Assert.Equal(606, pubvar.mypick.xoopt4.Length);
 	}
 
+	[Fact]
+	public void InitMydicZeroKeepsEveryTermWithEveryField()
+	{
+		new pubvar().initMydic(0);
+		Assert.Equal(655, pubvar.myint);
+		Assert.Equal("cheeseburger", pubvar.mydic.engword[1]);
+		Assert.Equal("(n.)起司漢堡", pubvar.mydic.chnword[1]);
+		Assert.Equal(416, pubvar.mydic.wid[416]);
+		Assert.Equal("creme caramel", pubvar.mydic.fn[416]);
+		Assert.Equal("creme brulee", pubvar.mydic.avoiditems[416]);
+		Assert.Equal(1, pubvar.mydic.rankx[416]);
+		Assert.Equal("", pubvar.mydic.preferitems[416]);
+		Assert.Equal("toast", pubvar.mydic.engword[654]);
+	}
+
+	[Theory]
+	[InlineData(1, 2, 1)]
+	[InlineData(2, 7, 1)]
+	[InlineData(3, 10, 1)]
+	[InlineData(4, 20, 1)]
+	[InlineData(4, 2, 0)]
+	[InlineData(9, 20, 0)]
+	public void EachPreferenceKeepsOnlyItsOwnRank(int x, int rank, int kept)
+	{
+		pubvar.mydic2.rankx[0] = rank;
+		try {
+			new pubvar().initMydic(x);
+			Assert.Equal(kept, pubvar.myint);
+			if (kept == 1)
+				Assert.Equal(rank, pubvar.mydic.rankx[0]);
+		} finally {
+			pubvar.mydic2.rankx[0] = 0;
+		}
+	}
+
+	[Fact]
+	public void ACallAfterOneThatKeptNothingScansTheWholeList()
+	{
+		new pubvar().initMydic(9);
+		new pubvar().initMydic(0);
+		Assert.Equal(655, pubvar.myint);
+	}
+
 }
