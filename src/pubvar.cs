@@ -90,8 +90,8 @@ public partial class pubvar {
 	public	static	int[]		grphScores         = new int[7];
 
 	public	static	bool	ScoreAlreadySent; //「送出此答案」的判斷門鍵
-	public	static	string	serverBaseAddr   = "http://www.examsite.example" ;
-	public	static	string	serverBaseAddrSC   = "http://www.examsite-cn.example/app2" ;
+	public	static	string	serverBaseAddr   = "https://www.examsite.example" ;
+	public	static	string	serverBaseAddrSC   = "https://www.examsite-cn.example/app2" ;
 
 	public	static	string	HelpBaseAddr  = "http://help.examsite.example/directions/directions2-cht.php" ;
 	public	static	string	HelpBaseAddrSC  = "http://help.examsite.example/directions/directions2-chs.php" ;

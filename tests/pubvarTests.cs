@@ -13,6 +13,8 @@ public class pubvarTests {
 		Assert.Equal(655, pubvar.mydic.engword.Length);
 		Assert.Equal(655, pubvar.mydic2.rankx.Length);
 		Assert.Equal(606, pubvar.mypick.xoopt4.Length);
+		// Login, registration and scores carry the user's email, password and results.
+		Assert.All(new[] { pubvar.LoginURL, pubvar.saveRegURL, pubvar.SaveScoreURL, pubvar.serverBaseAddrSC }, url => Assert.StartsWith("https://", url));
 	}
 
 	[Fact]
