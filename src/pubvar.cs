@@ -358,7 +358,7 @@ public partial class pubvar {
 		};
 		myint               = TotalNumVoc + 1 ;
 		myinttmp            = myint ;
-		halfTotalNumVoc     =( (int )( TotalNumVoc / 2) ) -1;
+		halfTotalNumVoc     = TotalNumVoc / 2 - 1;
 		mypicknum           = 101  ;//每一次抽出的單字數量(101)
 
 		xitem               = 0    ;
