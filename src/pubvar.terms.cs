@@ -665,8 +665,6 @@ public partial class pubvar {
 		mydic2.wid[637]=637;mydic2.engword[637]="char";mydic2.chnword[637]="(v.)燒焦";mydic2.fn[637]="char";mydic2.avoiditems[637]="";mydic2.rankx[637]=1;mydic2.preferitems[637]="";
 		mydic2.wid[638]=638;mydic2.engword[638]="eggplant";mydic2.chnword[638]="(n.)茄子";mydic2.fn[638]="eggplant";mydic2.avoiditems[638]="";mydic2.rankx[638]=1;mydic2.preferitems[638]="";
 		mydic2.wid[639]=639;mydic2.engword[639]="kiwifruit";mydic2.chnword[639]="(n.)奇異果";mydic2.fn[639]="kiwifruit";mydic2.avoiditems[639]="";mydic2.rankx[639]=1;mydic2.preferitems[639]="";
-		// Last index filled here is 654. Index 0 is not assigned in this method, so the scan below
-		// sees whatever slot 0 already holds.
 		mydic2.wid[640]=640;mydic2.engword[640]="pancake";mydic2.chnword[640]="(n.)(早餐)薄煎餅；鬆餅";mydic2.fn[640]="pancake";mydic2.avoiditems[640]="";mydic2.rankx[640]=1;mydic2.preferitems[640]="";
 		mydic2.wid[641]=641;mydic2.engword[641]="saute";mydic2.chnword[641]="(v.)淺鍋油煎、爆香、炒、煸、嫩煎。";mydic2.fn[641]="saute";mydic2.avoiditems[641]="";mydic2.rankx[641]=1;mydic2.preferitems[641]="";
 		mydic2.wid[642]=642;mydic2.engword[642]="thyme";mydic2.chnword[642]="(n.)百里香";mydic2.fn[642]="thyme";mydic2.avoiditems[642]="";mydic2.rankx[642]=1;mydic2.preferitems[642]="";
@@ -682,6 +680,8 @@ public partial class pubvar {
 		mydic2.wid[652]=652;mydic2.engword[652]="paprika";mydic2.chnword[652]="(n.)匈牙利紅辣椒粉";mydic2.fn[652]="paprika";mydic2.avoiditems[652]="";mydic2.rankx[652]=1;mydic2.preferitems[652]="";
 		mydic2.wid[653]=653;mydic2.engword[653]="scallop";mydic2.chnword[653]="(n.)冷凍生干貝；扇貝";mydic2.fn[653]="scallop";mydic2.avoiditems[653]="";mydic2.rankx[653]=1;mydic2.preferitems[653]="";
 		mydic2.wid[654]=654;mydic2.engword[654]="toast";mydic2.chnword[654]="(n.)烤麵包；吐司";mydic2.fn[654]="toast";mydic2.avoiditems[654]="";mydic2.rankx[654]=1;mydic2.preferitems[654]="";
+		// Last index filled here is 654. Index 0 is not assigned in this method, so the scan below
+		// sees whatever slot 0 already holds.
 		
 		// Scans from index 0 even though filling started at 1, so slot 0 is tested and, for x of
 		// 0, copied like any other entry.
